@@ -11,15 +11,23 @@ namespace BingMapProjectBetaVersion
     public partial class Default : System.Web.UI.Page
     {
         /// <summary>
-        /// Static, so one value is shared by every request and session and kept across postbacks;
-        /// handlers write only "td" or "tt".
+        /// Kept in the page's view state, so each visitor has his own value across his postbacks;
+        /// starts at "td"; handlers write only "td" or "tt".
         /// </summary>
-        public static String strMenuTabSearch = "td";
+        public String strMenuTabSearch
+        {
+            get { return (String)ViewState["strMenuTabSearch"] ?? "td"; }
+            set { ViewState["strMenuTabSearch"] = value; }
+        }
         /// <summary>
-        /// Starts at "duongdi"; the side-menu handlers write only "duongdi", "lienhe", "didong" or
-        /// "huongdan".
+        /// Kept in the page's view state like strMenuTabSearch; starts at "duongdi"; the side-menu
+        /// handlers write only "duongdi", "lienhe", "didong" or "huongdan".
         /// </summary>
-        public static String strLeftMenuSearch = "duongdi";
+        public String strLeftMenuSearch
+        {
+            get { return (String)ViewState["strLeftMenuSearch"] ?? "duongdi"; }
+            set { ViewState["strLeftMenuSearch"] = value; }
+        }
         
         protected void Page_Load(object sender, EventArgs e)
         {
